@@ -1,0 +1,197 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Microsoft.PointOfService;
+
+namespace RenveLio
+{
+    /// <summary>
+    /// Tracef is a class for routing debugging text to the window captioned "CatchTrace".
+    /// </summary>
+
+    internal class Tracef
+    {
+        // Windows message for sending data to "CatchTrace".
+        private const int WM_COPYDATA = 0x004A;
+
+        /// <summary>
+        /// Find window by Caption only. Note you must pass null as the first parameter.
+        /// You always need this bit to find the CatchTrace application
+        /// </summary>
+        [DllImport("User32.dll")]
+        public static extern Int32 FindWindow(String lpClassName, String lpWindowName);
+
+        /// <summary>
+        /// Use to send a Windows data message to something.
+        /// </summary>
+        /// <param name="hWnd">HWND to send the message to</param>
+        /// <param name="msg">Message type to send (0x004A is WM_COPYDATA)</param>
+        /// <param name="wParam">Can be 0</param>
+        /// <param name="lParam">The data to send</param> 
+        [DllImport("user32.dll", CharSet = CharSet.Auto)]
+        public static extern int SendMessage(int hWnd, int msg, int wParam, COPYDATASTRUCT lParam);
+
+        /// <summary>
+        /// Send data to the "CatchTrace" utility which catches data being sent by the Trace statements.
+        /// Use <0> <1> <2> ... <9> as the tags in the formatting string to insert parameter values,
+        /// and <0x> <1x> ... <9x> to insert them in hexadecimal.
+        /// The tags are zero-indexed.
+        /// </summary> 
+        /// <param name="TheFormatString">Data to send.</param>
+        /// <param name="Arguments"> comma-seperated objects to be substituted for the tags `<0>' `<1>' etc in the string</param>
+        public static void format(String TheFormatString, params object[] Arguments)
+        {
+            int argc = Arguments.GetLength(0);
+            if (argc >= 1)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[0]);
+                string bb = TheFormatString.Replace("<0>", Arguments[0].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<0x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 2)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[1]);
+                string bb = TheFormatString.Replace("<1>", Arguments[1].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<1x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 3)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[2]);
+                string bb = TheFormatString.Replace("<2>", Arguments[2].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<2x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 4)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[3]);
+                string bb = TheFormatString.Replace("<3>", Arguments[3].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<3x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 5)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[4]);
+                string bb = TheFormatString.Replace("<4>", Arguments[4].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<4x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 6)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[5]);
+                string bb = TheFormatString.Replace("<5>", Arguments[5].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<5x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 7)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[6]);
+                string bb = TheFormatString.Replace("<6>", Arguments[6].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<6x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 8)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[7]);
+                string bb = TheFormatString.Replace("<7>", Arguments[7].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<7x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 9)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[8]);
+                string bb = TheFormatString.Replace("<8>", Arguments[8].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<8x>", aa);
+                TheFormatString = bb;
+            }
+            if (argc >= 10)
+            {
+                string aa = string.Format("0x{0:x2}", Arguments[9]);
+                string bb = TheFormatString.Replace("<9>", Arguments[9].ToString());
+                TheFormatString = bb;
+                bb = TheFormatString.Replace("<9x>", aa);
+                TheFormatString = bb;
+            }
+            simple(TheFormatString);
+        }
+
+        private static bool WindowFound = false;
+        private static int WindowHandle = 0;
+
+        /// <summary>
+        /// Send a plain string to the "CatchTrace" window, if it can be found
+        /// </summary>
+        public static void simple(String msg)
+        {
+            Int32 temp;
+
+            if (!WindowFound)
+            {
+                WindowHandle = FindWindow(null, "CatchTrace");
+                WindowFound = (WindowHandle != 0);
+            }
+
+            if (!WindowFound)
+            {
+                return;
+            }
+
+            temp = SendMessage(WindowHandle, WM_COPYDATA, 0, new COPYDATASTRUCT(msg));
+            return;
+        }
+
+        /// <summary>
+        /// Class Used to send a string by data to the "CatchTrace" application
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential)]
+        public class COPYDATASTRUCT
+        {
+            public int dwData = 0;		// Whatever you want basically
+            public int cbData = 0;		// Length of the string
+            public string lpData;		// The string
+
+            /// <summary>
+            /// Class constructor for an empty string
+            /// </summary>
+            public COPYDATASTRUCT()
+            {
+            }
+
+            /// <summary>
+            /// Class constructor for a non empty string
+            /// </summary>
+            /// <param name="Data">String</param>
+            public COPYDATASTRUCT(string Data)
+            {
+                lpData = Data + "\0";
+                cbData = lpData.Length;
+            }
+        }
+    }
+
+	public enum PelletoIOCommands
+	{
+	    PelletoDriveLEDs = 0	
+	};
+	
+	public enum PelletoIOResponses
+	{
+		PelletoOK = 0x00,
+		PelletoUnrecognisedCommand = 0x01
+	};
+
+	public enum PelletoIOEvents
+	{    
+	    PelletoSwitchChangeEvent = 0 
+	};
+}
