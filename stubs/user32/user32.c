@@ -1,0 +1,33 @@
+/*
+ * Stand-in for Windows' user32 and the CatchTrace window, which these machines lack.
+ * Tracef (pelleto_source/RenveLio.cs) finds the window captioned "CatchTrace" with
+ * FindWindow and sends its text there with SendMessage(WM_COPYDATA); here the text
+ * goes to standard error.
+ */
+#include <stdio.h>
+#include <string.h>
+
+#define WM_COPYDATA 0x004A
+
+/* Laid out as Tracef declares COPYDATASTRUCT */
+typedef struct
+{
+    int dwData;
+    int cbData;
+    const char *lpData;
+} COPYDATASTRUCT;
+
+int FindWindow(const char *lpClassName, const char *lpWindowName)
+{
+    return (lpWindowName != NULL && strcmp(lpWindowName, "CatchTrace") == 0) ? 1 : 0;
+}
+
+int SendMessage(int hWnd, int msg, int wParam, const COPYDATASTRUCT *lParam)
+{
+    if (msg != WM_COPYDATA || lParam == NULL || lParam->lpData == NULL)
+    {
+        return 0;
+    }
+    fputs(lParam->lpData, stderr);
+    return 1;
+}
