@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -55,6 +56,72 @@ namespace RenveLio.Tests
                 Thread.Sleep(10);
             }
             return condition();
+        }
+
+        /// <summary>
+        /// The form, opened as the program opens it, with lines fed to standard input and standard output kept.
+        /// </summary>
+        public class Session : IDisposable
+        {
+            private BlockingCollection<string> myLines = new BlockingCollection<string>();
+            private StringWriter myOutput = new StringWriter();
+            private TextReader mySavedIn = Console.In;
+            private TextWriter mySavedOut = Console.Out;
+
+            public Form Form;
+
+            public Session()
+            {
+                Console.SetIn(new LineFeed(myLines));
+                Console.SetOut(TextWriter.Synchronized(myOutput));
+                Form = new RenveLio();
+                Form.Show();
+            }
+
+            public string Output
+            {
+                get { return myOutput.ToString(); }
+            }
+
+            public T Part<T>(string name)
+            {
+                return FormDriver.Part<T>(Form, name);
+            }
+
+            public void Click(string button)
+            {
+                Part<Button>(button).PerformClick();
+                Application.DoEvents();
+            }
+
+            public void Type(string line)
+            {
+                myLines.Add(line);
+            }
+
+            public void Dispose()
+            {
+                Form.Close();
+                myLines.CompleteAdding();
+                Console.SetIn(mySavedIn);
+                Console.SetOut(mySavedOut);
+            }
+        }
+
+        private class LineFeed : TextReader
+        {
+            private BlockingCollection<string> myLines;
+
+            public LineFeed(BlockingCollection<string> lines)
+            {
+                myLines = lines;
+            }
+
+            public override string ReadLine()
+            {
+                string line;
+                return myLines.TryTake(out line, Timeout.Infinite) ? line : null;
+            }
         }
 
         [DllImport("libc")] static extern int dup(int fd);

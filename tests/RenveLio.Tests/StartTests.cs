@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.PointOfService;
 using Xunit;
 using static RenveLio.Tests.FormDriver;
 
@@ -38,12 +40,55 @@ namespace RenveLio.Tests
             }));
 
             Assert.Contains("App: Form Loading\n", traces);
-            Assert.Equal("Changer Not Found", status);
+            Assert.Contains("App: Changer Found\n", traces);
+            Assert.Equal("Changer Ready", status);
             Assert.Equal(32, combos.Count);
             foreach (object[] combo in combos)
             {
                 Assert.Equal(new object[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 }, combo[0]);
                 Assert.Equal(0, combo[1]);
+            }
+        }
+
+        [Fact]
+        public void WithoutAServiceObjectTheChangerIsNotFoundUntilOneIsPutIn()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            string serviceObject = Path.Combine(folder, "Pelleto.dll");
+            string aside = Path.Combine(Path.GetTempPath(), "Pelleto.dll");
+            string status = null;
+            int added = 0, removed = 0;
+
+            File.Copy(serviceObject, aside, true);
+            File.Delete(serviceObject);
+            try
+            {
+                string traces = StandardError(() => OnUiThread(() =>
+                {
+                    using (Session session = new Session())
+                    {
+                        status = session.Part<ToolStripStatusLabel>("ToolStripStatusLabel").Text;
+                        PosExplorer explorer = session.Part<PosExplorer>("myExplorer");
+                        explorer.DeviceAddedEvent += delegate { added++; };
+                        explorer.DeviceRemovedEvent += delegate { removed++; };
+
+                        File.Copy(aside, serviceObject);
+                        PumpUntil(() => added == 1);
+                        File.Delete(serviceObject);
+                        PumpUntil(() => removed == 1);
+                    }
+                }));
+
+                Assert.Equal("Changer Not Found", status);
+                Assert.Contains("App: Changer Not Found\n", traces);
+                Assert.Equal(1, added);
+                Assert.Contains("App: Device Added Event Fired\n", traces);
+                Assert.Equal(1, removed);
+                Assert.Contains("App: Device Removed Event Fired\n", traces);
+            }
+            finally
+            {
+                File.Copy(aside, serviceObject, true);
             }
         }
     }
