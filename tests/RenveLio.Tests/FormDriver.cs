@@ -41,6 +41,18 @@ namespace RenveLio.Tests
             }
         }
 
+        /// <summary>Runs the body on a UI thread with a new session of the form.</summary>
+        public static void WithSession(Action<Session> body)
+        {
+            OnUiThread(() =>
+            {
+                using (Session session = new Session())
+                {
+                    body(session);
+                }
+            });
+        }
+
         public static T Part<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

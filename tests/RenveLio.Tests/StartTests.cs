@@ -63,20 +63,17 @@ namespace RenveLio.Tests
             File.Delete(serviceObject);
             try
             {
-                string traces = StandardError(() => OnUiThread(() =>
+                string traces = StandardError(() => WithSession(session =>
                 {
-                    using (Session session = new Session())
-                    {
-                        status = session.Part<ToolStripStatusLabel>("ToolStripStatusLabel").Text;
-                        PosExplorer explorer = session.Part<PosExplorer>("myExplorer");
-                        explorer.DeviceAddedEvent += delegate { added++; };
-                        explorer.DeviceRemovedEvent += delegate { removed++; };
+                    status = session.Part<ToolStripStatusLabel>("ToolStripStatusLabel").Text;
+                    PosExplorer explorer = session.Part<PosExplorer>("myExplorer");
+                    explorer.DeviceAddedEvent += delegate { added++; };
+                    explorer.DeviceRemovedEvent += delegate { removed++; };
 
-                        File.Copy(aside, serviceObject);
-                        PumpUntil(() => added == 1);
-                        File.Delete(serviceObject);
-                        PumpUntil(() => removed == 1);
-                    }
+                    File.Copy(aside, serviceObject);
+                    PumpUntil(() => added == 1);
+                    File.Delete(serviceObject);
+                    PumpUntil(() => removed == 1);
                 }));
 
                 Assert.Equal("Changer Not Found", status);
