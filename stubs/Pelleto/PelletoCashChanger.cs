@@ -36,13 +36,9 @@ namespace Pelleto
                 Cash = cash;
                 Deposit = deposit;
                 Exit = exit;
-                foreach (int coin in exit.Coins)
+                foreach (CashCount denomination in Denominations(exit))
                 {
-                    Stock[Key(CashCountType.Coin, coin)] = stock;
-                }
-                foreach (int note in exit.Bills)
-                {
-                    Stock[Key(CashCountType.Bill, note)] = stock;
+                    Stock[Key(denomination)] = stock;
                 }
             }
         }
@@ -80,6 +76,27 @@ namespace Pelleto
         private static string Key(CashCountType type, int value)
         {
             return (type == CashCountType.Coin ? "coin " : "note ") + value;
+        }
+
+        private static string Key(CashCount cash)
+        {
+            return Key(cash.Type, cash.NominalValue);
+        }
+
+        /// <summary>
+        /// Each coin and note of the units, with a count of zero.
+        /// </summary>
+        private static IEnumerable<CashCount> Denominations(CashUnits units)
+        {
+            return units.Coins.Select(coin => new CashCount(CashCountType.Coin, coin, 0))
+                .Concat(units.Bills.Select(note => new CashCount(CashCountType.Bill, note, 0)));
+        }
+
+        private static void AddTo(Dictionary<string, int> counts, string key, int count)
+        {
+            int before;
+            counts.TryGetValue(key, out before);
+            counts[key] = before + count;
         }
 
         private Currency Current
@@ -173,18 +190,15 @@ namespace Pelleto
         /// </summary>
         public override void DispenseChange(int amount)
         {
-            List<CashCount> exits = Current.Exit.Coins.Select(coin => new CashCount(CashCountType.Coin, coin, 0))
-                .Concat(Current.Exit.Bills.Select(note => new CashCount(CashCountType.Bill, note, 0)))
-                .OrderByDescending(exit => exit.NominalValue).ToList();
             Dictionary<string, int> payout = new Dictionary<string, int>();
             int remaining = amount;
 
-            foreach (CashCount exit in exits)
+            foreach (CashCount exit in Denominations(Current.Exit).OrderByDescending(exit => exit.NominalValue))
             {
-                int count = Math.Min(remaining / exit.NominalValue, Current.Stock[Key(exit.Type, exit.NominalValue)]);
+                int count = Math.Min(remaining / exit.NominalValue, Current.Stock[Key(exit)]);
                 if (count > 0)
                 {
-                    payout[Key(exit.Type, exit.NominalValue)] = count;
+                    payout[Key(exit)] = count;
                     remaining -= count * exit.NominalValue;
                 }
             }
@@ -206,8 +220,8 @@ namespace Pelleto
 
             foreach (CashCount cash in cashCounts.Where(cash => cash.Count != 0))
             {
-                string key = Key(cash.Type, cash.NominalValue);
-                payout[key] = (payout.ContainsKey(key) ? payout[key] : 0) + cash.Count;
+                string key = Key(cash);
+                AddTo(payout, key, cash.Count);
                 amount += cash.NominalValue * cash.Count;
                 if (cash.Count < 0 || !Current.Stock.TryGetValue(key, out stock) || stock < payout[key])
                 {
@@ -266,7 +280,7 @@ namespace Pelleto
             {
                 foreach (KeyValuePair<string, int> deposited in myDeposited)
                 {
-                    Current.Stock[deposited.Key] = (Current.Stock.ContainsKey(deposited.Key) ? Current.Stock[deposited.Key] : 0) + deposited.Value;
+                    AddTo(Current.Stock, deposited.Key, deposited.Value);
                 }
                 myAccepting = false;
             }
@@ -289,17 +303,16 @@ namespace Pelleto
             {
                 lock (myLock)
                 {
-                    return Current.Deposit.Coins.Select(coin => Counted(CashCountType.Coin, coin))
-                        .Concat(Current.Deposit.Bills.Select(note => Counted(CashCountType.Bill, note))).ToArray();
+                    return Denominations(Current.Deposit).Select(Counted).ToArray();
                 }
             }
         }
 
-        private CashCount Counted(CashCountType type, int value)
+        private CashCount Counted(CashCount denomination)
         {
             int count;
-            myDeposited.TryGetValue(Key(type, value), out count);
-            return new CashCount(type, value, count);
+            myDeposited.TryGetValue(Key(denomination), out count);
+            return new CashCount(denomination.Type, denomination.NominalValue, count);
         }
 
         public override DirectIOData DirectIO(int command, int data, object obj)
@@ -356,7 +369,7 @@ namespace Pelleto
                     Console.WriteLine("Pelleto: " + key + " rejected: " + myCurrencyCode + " deposits do not take it");
                     return;
                 }
-                myDeposited[key] = (myDeposited.ContainsKey(key) ? myDeposited[key] : 0) + 1;
+                AddTo(myDeposited, key, 1);
                 myDepositAmount += value;
             }
             QueueEvent(new DataEventArgs());
