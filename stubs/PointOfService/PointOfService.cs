@@ -136,13 +136,9 @@ namespace Microsoft.PointOfService
 
         public DeviceInfo GetDevice(string type)
         {
-            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+            foreach (KeyValuePair<string, Type> found in ServiceObjects(type))
             {
-                Type serviceObject = FindServiceObject(file, type);
-                if (serviceObject != null)
-                {
-                    return new DeviceInfo(serviceObject);
-                }
+                return new DeviceInfo(found.Value);
             }
             return null;
         }
@@ -179,14 +175,26 @@ namespace Microsoft.PointOfService
         {
             HashSet<string> files = new HashSet<string>();
 
-            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+            foreach (KeyValuePair<string, Type> found in ServiceObjects(null))
             {
-                if (FindServiceObject(file, null) != null)
-                {
-                    files.Add(file);
-                }
+                files.Add(found.Key);
             }
             return files;
+        }
+
+        /// <summary>
+        /// Each assembly file in the program's folder that holds a service object of the type, with that service object.
+        /// </summary>
+        private static IEnumerable<KeyValuePair<string, Type>> ServiceObjects(string type)
+        {
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+            {
+                Type serviceObject = FindServiceObject(file, type);
+                if (serviceObject != null)
+                {
+                    yield return new KeyValuePair<string, Type>(file, serviceObject);
+                }
+            }
         }
 
         /// <summary>
