@@ -67,8 +67,9 @@ namespace Pelleto
         private bool myClaimed;
         private bool myEnabled;
 
-        /* The deposit session: counts by denomination, amount, and whether it takes cash now */
+        /* The deposit session: its currency, counts by denomination, amount, and whether it takes cash now */
         private object myLock = new object();
+        private string myDepositCode = "EUR";
         private Dictionary<string, int> myDeposited = new Dictionary<string, int>();
         private int myDepositAmount;
         private bool myAccepting;
@@ -102,6 +103,14 @@ namespace Pelleto
         private Currency Current
         {
             get { return myCurrencies[myCurrencyCode]; }
+        }
+
+        /// <summary>
+        /// The currency the deposit session began in, which it keeps when CurrencyCode is set.
+        /// </summary>
+        private Currency Depositing
+        {
+            get { return myCurrencies[myDepositCode]; }
         }
 
         public override void Open()
@@ -254,6 +263,7 @@ namespace Pelleto
             {
                 myDeposited.Clear();
                 myDepositAmount = 0;
+                myDepositCode = myCurrencyCode;
                 myAccepting = true;
             }
         }
@@ -280,7 +290,7 @@ namespace Pelleto
             {
                 foreach (KeyValuePair<string, int> deposited in myDeposited)
                 {
-                    AddTo(Current.Stock, deposited.Key, deposited.Value);
+                    AddTo(Depositing.Stock, deposited.Key, deposited.Value);
                 }
                 myAccepting = false;
             }
@@ -303,7 +313,7 @@ namespace Pelleto
             {
                 lock (myLock)
                 {
-                    return Denominations(Current.Deposit).Select(Counted).ToArray();
+                    return Denominations(Depositing.Deposit).Select(Counted).ToArray();
                 }
             }
         }
@@ -364,9 +374,9 @@ namespace Pelleto
                     Console.WriteLine("Pelleto: " + key + " rejected: no deposit is being taken");
                     return;
                 }
-                if (!(type == CashCountType.Coin ? Current.Deposit.Coins : Current.Deposit.Bills).Contains(value))
+                if (!(type == CashCountType.Coin ? Depositing.Deposit.Coins : Depositing.Deposit.Bills).Contains(value))
                 {
-                    Console.WriteLine("Pelleto: " + key + " rejected: " + myCurrencyCode + " deposits do not take it");
+                    Console.WriteLine("Pelleto: " + key + " rejected: " + myDepositCode + " deposits do not take it");
                     return;
                 }
                 AddTo(myDeposited, key, 1);

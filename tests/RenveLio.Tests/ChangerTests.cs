@@ -123,6 +123,31 @@ namespace RenveLio.Tests
         }
 
         [Fact]
+        public void DepositSessionKeepsTheCurrencyItBeganIn()
+        {
+            WithSession(session =>
+            {
+                session.Click("GetDepositCurrenciesButton");
+                session.Click("BeginDepositButton");
+                session.Type("coin 50");
+                Assert.True(PumpUntil(() => session.Part<TextBox>("DepositAmountTextBox").Text == "50"));
+
+                session.Click("CurrenciesButton");
+                session.Part<ComboBox>("CurrenciesComboBox").SelectedIndex = 1;
+                session.Click("SetCurrencyButton");
+                session.Type("coin 5");
+                Assert.True(PumpUntil(() => session.Output.Contains("Pelleto: coin 5 rejected: EUR deposits do not take it")));
+                session.Click("FixDepositButton");
+                session.Click("EndDepositButton");
+
+                /* The euro coin did not join the five GBP 50p coins in stock */
+                session.Click("GetDispenseCurrenciesButton");
+                session.Part<ComboBox>("CoinDispenseCombo5").SelectedIndex = 6;
+                Assert.Throws<InvalidOperationException>(() => session.Click("DispenseNotesAndCoinsButton"));
+            });
+        }
+
+        [Fact]
         public void DispenseCurrencyListShowsWhatTheChangerPaysOut()
         {
             WithSession(session =>
