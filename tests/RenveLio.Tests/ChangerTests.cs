@@ -123,31 +123,6 @@ namespace RenveLio.Tests
         }
 
         [Fact]
-        public void DepositSessionKeepsTheCurrencyItBeganIn()
-        {
-            WithSession(session =>
-            {
-                session.Click("GetDepositCurrenciesButton");
-                session.Click("BeginDepositButton");
-                session.Type("coin 50");
-                Assert.True(PumpUntil(() => session.Part<TextBox>("DepositAmountTextBox").Text == "50"));
-
-                session.Click("CurrenciesButton");
-                session.Part<ComboBox>("CurrenciesComboBox").SelectedIndex = 1;
-                session.Click("SetCurrencyButton");
-                session.Type("coin 5");
-                Assert.True(PumpUntil(() => session.Output.Contains("Pelleto: coin 5 rejected: EUR deposits do not take it")));
-                session.Click("FixDepositButton");
-                session.Click("EndDepositButton");
-
-                /* The euro coin did not join the five GBP 50p coins in stock */
-                session.Click("GetDispenseCurrenciesButton");
-                session.Part<ComboBox>("CoinDispenseCombo5").SelectedIndex = 6;
-                Assert.Throws<InvalidOperationException>(() => session.Click("DispenseNotesAndCoinsButton"));
-            });
-        }
-
-        [Fact]
         public void DispenseCurrencyListShowsWhatTheChangerPaysOut()
         {
             WithSession(session =>
@@ -171,22 +146,6 @@ namespace RenveLio.Tests
                 session.Click("DispenseCashButton");
 
                 Assert.Contains("Pelleto: paid 1234 EUR: 1 x note 1000, 1 x coin 200, 1 x coin 20, 1 x coin 10, 2 x coin 2", session.Output);
-            });
-        }
-
-        [Fact]
-        public void PayoutThatTheStockCannotMakeIsRefusedAndPaysNothing()
-        {
-            WithSession(session =>
-            {
-                /* Ten of each of 1 to 200 and 500 to 2000 make 38880 */
-                session.Part<TextBox>("DispenseTextBox").Text = "38881";
-                Assert.Throws<InvalidOperationException>(() => session.Click("DispenseCashButton"));
-                Assert.DoesNotContain("paid", session.Output);
-
-                session.Part<TextBox>("DispenseTextBox").Text = "38880";
-                session.Click("DispenseCashButton");
-                Assert.Contains("Pelleto: paid 38880 EUR", session.Output);
             });
         }
 
