@@ -51,6 +51,25 @@ namespace RenveLio.Tests
         }
 
         [Fact]
+        public void ClosingTheWindowClosesTheChanger()
+        {
+            CashChanger changer = null;
+            bool enabledBefore = false;
+            string traces = StandardError(() => WithSession(session =>
+            {
+                changer = session.Part<CashChanger>("myChanger");
+                enabledBefore = changer.DeviceEnabled;
+                session.Form.Close();
+            }));
+
+            Assert.True(enabledBefore);
+            Assert.Contains("App: Form Closing\n", traces);
+            Assert.False(changer.DeviceEnabled);
+            /* A closed changer is no longer claimed, so it cannot be enabled again */
+            Assert.Throws<InvalidOperationException>(() => changer.DeviceEnabled = true);
+        }
+
+        [Fact]
         public void WithoutAServiceObjectTheChangerIsNotFoundUntilOneIsPutIn()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
