@@ -54,15 +54,13 @@ namespace RenveLio.Tests
         public void ClosingTheWindowClosesTheChanger()
         {
             CashChanger changer = null;
-            bool enabledBefore = false;
             string traces = StandardError(() => WithSession(session =>
             {
                 changer = session.Part<CashChanger>("myChanger");
-                enabledBefore = changer.DeviceEnabled;
+                Assert.True(changer.DeviceEnabled);
                 session.Form.Close();
             }));
 
-            Assert.True(enabledBefore);
             Assert.Contains("App: Form Closing\n", traces);
             Assert.False(changer.DeviceEnabled);
             /* A closed changer is no longer claimed, so it cannot be enabled again */
