@@ -68,6 +68,15 @@ namespace RenveLio.Tests
         }
 
         [Fact]
+        public void TraceTagsTakeAnyArgumentAndHexOnlyWhereAsked()
+        {
+            Type tracef = typeof(RenveLio).Assembly.GetType("RenveLio.Tracef");
+            string traces = StandardError(() => tracef.GetMethod("format").Invoke(null, new object[] { "Tags <0> <1> <2x>\n", new object[] { 3m, null, 255 } }));
+
+            Assert.Equal("Tags 3  0xff\n", traces);
+        }
+
+        [Fact]
         public void WithoutAServiceObjectTheChangerIsNotFoundUntilOneIsPutIn()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;

@@ -35,7 +35,7 @@ namespace RenveLio
         /// Send data to the "CatchTrace" utility which catches data being sent by the Trace statements.
         /// Use <0> <1> <2> ... <9> as the tags in the formatting string to insert parameter values,
         /// and <0x> <1x> ... <9x> to insert them in hexadecimal.
-        /// The tags are zero-indexed.
+        /// The tags are zero-indexed. The hex text is built only where its tag is used, as not every type has one.
         /// </summary> 
         /// <param name="TheFormatString">Data to send.</param>
         /// <param name="Arguments"> comma-seperated objects to be substituted for the tags `<0>' `<1>' etc in the string</param>
@@ -44,80 +44,80 @@ namespace RenveLio
             int argc = Arguments.GetLength(0);
             if (argc >= 1)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[0]);
-                string bb = TheFormatString.Replace("<0>", Arguments[0].ToString());
+                string aa = TheFormatString.Contains("<0x>") ? string.Format("0x{0:x2}", Arguments[0]) : "<0x>";
+                string bb = TheFormatString.Replace("<0>", Convert.ToString(Arguments[0]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<0x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 2)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[1]);
-                string bb = TheFormatString.Replace("<1>", Arguments[1].ToString());
+                string aa = TheFormatString.Contains("<1x>") ? string.Format("0x{0:x2}", Arguments[1]) : "<1x>";
+                string bb = TheFormatString.Replace("<1>", Convert.ToString(Arguments[1]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<1x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 3)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[2]);
-                string bb = TheFormatString.Replace("<2>", Arguments[2].ToString());
+                string aa = TheFormatString.Contains("<2x>") ? string.Format("0x{0:x2}", Arguments[2]) : "<2x>";
+                string bb = TheFormatString.Replace("<2>", Convert.ToString(Arguments[2]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<2x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 4)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[3]);
-                string bb = TheFormatString.Replace("<3>", Arguments[3].ToString());
+                string aa = TheFormatString.Contains("<3x>") ? string.Format("0x{0:x2}", Arguments[3]) : "<3x>";
+                string bb = TheFormatString.Replace("<3>", Convert.ToString(Arguments[3]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<3x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 5)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[4]);
-                string bb = TheFormatString.Replace("<4>", Arguments[4].ToString());
+                string aa = TheFormatString.Contains("<4x>") ? string.Format("0x{0:x2}", Arguments[4]) : "<4x>";
+                string bb = TheFormatString.Replace("<4>", Convert.ToString(Arguments[4]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<4x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 6)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[5]);
-                string bb = TheFormatString.Replace("<5>", Arguments[5].ToString());
+                string aa = TheFormatString.Contains("<5x>") ? string.Format("0x{0:x2}", Arguments[5]) : "<5x>";
+                string bb = TheFormatString.Replace("<5>", Convert.ToString(Arguments[5]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<5x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 7)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[6]);
-                string bb = TheFormatString.Replace("<6>", Arguments[6].ToString());
+                string aa = TheFormatString.Contains("<6x>") ? string.Format("0x{0:x2}", Arguments[6]) : "<6x>";
+                string bb = TheFormatString.Replace("<6>", Convert.ToString(Arguments[6]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<6x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 8)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[7]);
-                string bb = TheFormatString.Replace("<7>", Arguments[7].ToString());
+                string aa = TheFormatString.Contains("<7x>") ? string.Format("0x{0:x2}", Arguments[7]) : "<7x>";
+                string bb = TheFormatString.Replace("<7>", Convert.ToString(Arguments[7]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<7x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 9)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[8]);
-                string bb = TheFormatString.Replace("<8>", Arguments[8].ToString());
+                string aa = TheFormatString.Contains("<8x>") ? string.Format("0x{0:x2}", Arguments[8]) : "<8x>";
+                string bb = TheFormatString.Replace("<8>", Convert.ToString(Arguments[8]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<8x>", aa);
                 TheFormatString = bb;
             }
             if (argc >= 10)
             {
-                string aa = string.Format("0x{0:x2}", Arguments[9]);
-                string bb = TheFormatString.Replace("<9>", Arguments[9].ToString());
+                string aa = TheFormatString.Contains("<9x>") ? string.Format("0x{0:x2}", Arguments[9]) : "<9x>";
+                string bb = TheFormatString.Replace("<9>", Convert.ToString(Arguments[9]));
                 TheFormatString = bb;
                 bb = TheFormatString.Replace("<9x>", aa);
                 TheFormatString = bb;
