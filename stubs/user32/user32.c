@@ -4,16 +4,17 @@
  * FindWindow and sends its text there with SendMessage(WM_COPYDATA); here the text
  * goes to standard error.
  */
+#include <stdint.h>
 #include <stdio.h>
 #include <string.h>
 
 #define WM_COPYDATA 0x004A
 
-/* Laid out as Tracef declares COPYDATASTRUCT */
+/* Laid out as Windows' COPYDATASTRUCT: a pointer-sized dwData, a 32-bit cbData, the data's pointer */
 typedef struct
 {
-    int dwData;
-    int cbData;
+    uintptr_t dwData;
+    uint32_t cbData;
     const char *lpData;
 } COPYDATASTRUCT;
 

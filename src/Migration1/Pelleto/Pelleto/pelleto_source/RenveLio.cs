@@ -156,7 +156,7 @@ namespace RenveLio
         [StructLayout(LayoutKind.Sequential)]
         public class COPYDATASTRUCT
         {
-            public int dwData = 0;		// Whatever you want basically
+            public IntPtr dwData = IntPtr.Zero;	// Whatever you want basically
             public int cbData = 0;		// Length of the string
             public string lpData;		// The string
 
