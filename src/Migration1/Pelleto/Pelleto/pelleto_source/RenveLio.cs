@@ -147,6 +147,8 @@ namespace RenveLio
             }
 
             temp = SendMessage(WindowHandle, WM_COPYDATA, 0, new COPYDATASTRUCT(msg));
+            /* A window that took nothing may have closed: look for it again next time */
+            WindowFound = (temp != 0);
             return;
         }
 
