@@ -293,8 +293,11 @@ namespace RenveLio
 
         private void DispenseButton_Click(object sender, EventArgs e)
         {
-            int amount = System.Convert.ToInt32(DispenseTextBox.Text);
-            myChanger.DispenseChange(amount);
+            int amount;
+            if (int.TryParse(DispenseTextBox.Text, out amount))
+            {
+                myChanger.DispenseChange(amount);
+            }
         }
 
         private void DispenseNotesAndCoinsButton_Click(object sender, EventArgs e)
