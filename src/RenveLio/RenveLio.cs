@@ -45,6 +45,12 @@ namespace RenveLio
                 /* The cash changer device was not found! */
                 Tracef.simple("App: Changer Not Found\n");
                 ToolStripStatusLabel.Text = "Changer Not Found";
+
+                /* Without a changer its controls have nothing to drive */
+                CurrenciesGgroupBox.Enabled = false;
+                DepositGroupBox.Enabled = false;
+                DispenseGroupBox.Enabled = false;
+                LEDsGroupBox.Enabled = false;
             }
             else
             {
