@@ -35,7 +35,7 @@ namespace RenveLio
         /// Send data to the "CatchTrace" utility which catches data being sent by the Trace statements.
         /// Use <0> <1> <2> ... <9> as the tags in the formatting string to insert parameter values,
         /// and <0x> <1x> ... <9x> to insert them in hexadecimal.
-        /// The tags are zero-indexed. The hex text is built only where its tag is used, as not every type has one.
+        /// The tags are zero-indexed. The hex text is built only where its tag is used, as not every type has a hex form.
         /// </summary> 
         /// <param name="TheFormatString">Data to send.</param>
         /// <param name="Arguments"> comma-seperated objects to be substituted for the tags `<0>' `<1>' etc in the string</param>
