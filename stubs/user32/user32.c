@@ -1,6 +1,6 @@
 /*
  * Stand-in for Windows' user32 and the CatchTrace window, which these machines lack.
- * Tracef (pelleto_source/RenveLio.cs) finds the window captioned "CatchTrace" with
+ * Tracef (src/RenveLio/Tracef.cs) finds the window captioned "CatchTrace" with
  * FindWindow and sends its text there with SendMessage(WM_COPYDATA); here the text
  * goes to standard error.
  */
