@@ -99,7 +99,7 @@ namespace RenveLio
             this.DispenseCashAmountLabel = new System.Windows.Forms.Label();
             this.DispenseCashButton = new System.Windows.Forms.Button();
             this.DispenseTextBox = new System.Windows.Forms.TextBox();
-            this.CurrenciesGgroupBox = new System.Windows.Forms.GroupBox();
+            this.CurrenciesGroupBox = new System.Windows.Forms.GroupBox();
             this.NotesLabel = new System.Windows.Forms.Label();
             this.CoinsLabel = new System.Windows.Forms.Label();
             this.NotesListBox = new System.Windows.Forms.ListBox();
@@ -220,7 +220,7 @@ namespace RenveLio
             this.SwitchCheck1 = new System.Windows.Forms.CheckBox();
             this.SwitchCheck0 = new System.Windows.Forms.CheckBox();
             this.DispenseGroupBox.SuspendLayout();
-            this.CurrenciesGgroupBox.SuspendLayout();
+            this.CurrenciesGroupBox.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.DepositGroupBox.SuspendLayout();
             this.LEDsGroupBox.SuspendLayout();
@@ -898,24 +898,24 @@ namespace RenveLio
             this.DispenseTextBox.TabIndex = 0;
             this.DispenseTextBox.Text = "20";
             // 
-            // CurrenciesGgroupBox
+            // CurrenciesGroupBox
             // 
-            this.CurrenciesGgroupBox.Controls.Add(this.NotesLabel);
-            this.CurrenciesGgroupBox.Controls.Add(this.CoinsLabel);
-            this.CurrenciesGgroupBox.Controls.Add(this.NotesListBox);
-            this.CurrenciesGgroupBox.Controls.Add(this.CoinsListBox);
-            this.CurrenciesGgroupBox.Controls.Add(this.GetCurrencyListButton);
-            this.CurrenciesGgroupBox.Controls.Add(this.SetCurrencyButton);
-            this.CurrenciesGgroupBox.Controls.Add(this.CurrenciesComboBox);
-            this.CurrenciesGgroupBox.Controls.Add(this.CurrenciesButton);
-            this.CurrenciesGgroupBox.Controls.Add(this.CurrencyButton);
-            this.CurrenciesGgroupBox.Controls.Add(this.CurrencyTextBox);
-            this.CurrenciesGgroupBox.Location = new System.Drawing.Point(12, 12);
-            this.CurrenciesGgroupBox.Name = "CurrenciesGgroupBox";
-            this.CurrenciesGgroupBox.Size = new System.Drawing.Size(171, 479);
-            this.CurrenciesGgroupBox.TabIndex = 2;
-            this.CurrenciesGgroupBox.TabStop = false;
-            this.CurrenciesGgroupBox.Text = "Currencies";
+            this.CurrenciesGroupBox.Controls.Add(this.NotesLabel);
+            this.CurrenciesGroupBox.Controls.Add(this.CoinsLabel);
+            this.CurrenciesGroupBox.Controls.Add(this.NotesListBox);
+            this.CurrenciesGroupBox.Controls.Add(this.CoinsListBox);
+            this.CurrenciesGroupBox.Controls.Add(this.GetCurrencyListButton);
+            this.CurrenciesGroupBox.Controls.Add(this.SetCurrencyButton);
+            this.CurrenciesGroupBox.Controls.Add(this.CurrenciesComboBox);
+            this.CurrenciesGroupBox.Controls.Add(this.CurrenciesButton);
+            this.CurrenciesGroupBox.Controls.Add(this.CurrencyButton);
+            this.CurrenciesGroupBox.Controls.Add(this.CurrencyTextBox);
+            this.CurrenciesGroupBox.Location = new System.Drawing.Point(12, 12);
+            this.CurrenciesGroupBox.Name = "CurrenciesGroupBox";
+            this.CurrenciesGroupBox.Size = new System.Drawing.Size(171, 479);
+            this.CurrenciesGroupBox.TabIndex = 2;
+            this.CurrenciesGroupBox.TabStop = false;
+            this.CurrenciesGroupBox.Text = "Currencies";
             // 
             // NotesLabel
             // 
@@ -2127,7 +2127,7 @@ namespace RenveLio
             this.Controls.Add(this.LEDsGroupBox);
             this.Controls.Add(this.DepositGroupBox);
             this.Controls.Add(this.statusStrip1);
-            this.Controls.Add(this.CurrenciesGgroupBox);
+            this.Controls.Add(this.CurrenciesGroupBox);
             this.Controls.Add(this.DispenseGroupBox);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "RenveLio";
@@ -2136,8 +2136,8 @@ namespace RenveLio
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RenveLio_FormClosing);
             this.DispenseGroupBox.ResumeLayout(false);
             this.DispenseGroupBox.PerformLayout();
-            this.CurrenciesGgroupBox.ResumeLayout(false);
-            this.CurrenciesGgroupBox.PerformLayout();
+            this.CurrenciesGroupBox.ResumeLayout(false);
+            this.CurrenciesGroupBox.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.DepositGroupBox.ResumeLayout(false);
@@ -2156,7 +2156,7 @@ namespace RenveLio
         private System.Windows.Forms.GroupBox DispenseGroupBox;
         private System.Windows.Forms.Button DispenseCashButton;
         private System.Windows.Forms.TextBox DispenseTextBox;
-        private System.Windows.Forms.GroupBox CurrenciesGgroupBox;
+        private System.Windows.Forms.GroupBox CurrenciesGroupBox;
         private System.Windows.Forms.Button CurrencyButton;
         private System.Windows.Forms.TextBox CurrencyTextBox;
         private System.Windows.Forms.Button CurrenciesButton;

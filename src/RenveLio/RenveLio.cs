@@ -47,7 +47,7 @@ namespace RenveLio
                 ToolStripStatusLabel.Text = "Changer Not Found";
 
                 /* Without a changer its controls have nothing to drive */
-                CurrenciesGgroupBox.Enabled = false;
+                CurrenciesGroupBox.Enabled = false;
                 DepositGroupBox.Enabled = false;
                 DispenseGroupBox.Enabled = false;
                 LEDsGroupBox.Enabled = false;
