@@ -44,83 +44,63 @@ namespace RenveLio
             int argc = Arguments.GetLength(0);
             if (argc >= 1)
             {
-                string aa = TheFormatString.Contains("<0x>") ? string.Format("0x{0:x2}", Arguments[0]) : "<0x>";
-                string bb = TheFormatString.Replace("<0>", Convert.ToString(Arguments[0]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<0x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<0x>") ? string.Format("0x{0:x2}", Arguments[0]) : "<0x>";
+                TheFormatString = TheFormatString.Replace("<0>", Convert.ToString(Arguments[0]));
+                TheFormatString = TheFormatString.Replace("<0x>", hex);
             }
             if (argc >= 2)
             {
-                string aa = TheFormatString.Contains("<1x>") ? string.Format("0x{0:x2}", Arguments[1]) : "<1x>";
-                string bb = TheFormatString.Replace("<1>", Convert.ToString(Arguments[1]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<1x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<1x>") ? string.Format("0x{0:x2}", Arguments[1]) : "<1x>";
+                TheFormatString = TheFormatString.Replace("<1>", Convert.ToString(Arguments[1]));
+                TheFormatString = TheFormatString.Replace("<1x>", hex);
             }
             if (argc >= 3)
             {
-                string aa = TheFormatString.Contains("<2x>") ? string.Format("0x{0:x2}", Arguments[2]) : "<2x>";
-                string bb = TheFormatString.Replace("<2>", Convert.ToString(Arguments[2]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<2x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<2x>") ? string.Format("0x{0:x2}", Arguments[2]) : "<2x>";
+                TheFormatString = TheFormatString.Replace("<2>", Convert.ToString(Arguments[2]));
+                TheFormatString = TheFormatString.Replace("<2x>", hex);
             }
             if (argc >= 4)
             {
-                string aa = TheFormatString.Contains("<3x>") ? string.Format("0x{0:x2}", Arguments[3]) : "<3x>";
-                string bb = TheFormatString.Replace("<3>", Convert.ToString(Arguments[3]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<3x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<3x>") ? string.Format("0x{0:x2}", Arguments[3]) : "<3x>";
+                TheFormatString = TheFormatString.Replace("<3>", Convert.ToString(Arguments[3]));
+                TheFormatString = TheFormatString.Replace("<3x>", hex);
             }
             if (argc >= 5)
             {
-                string aa = TheFormatString.Contains("<4x>") ? string.Format("0x{0:x2}", Arguments[4]) : "<4x>";
-                string bb = TheFormatString.Replace("<4>", Convert.ToString(Arguments[4]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<4x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<4x>") ? string.Format("0x{0:x2}", Arguments[4]) : "<4x>";
+                TheFormatString = TheFormatString.Replace("<4>", Convert.ToString(Arguments[4]));
+                TheFormatString = TheFormatString.Replace("<4x>", hex);
             }
             if (argc >= 6)
             {
-                string aa = TheFormatString.Contains("<5x>") ? string.Format("0x{0:x2}", Arguments[5]) : "<5x>";
-                string bb = TheFormatString.Replace("<5>", Convert.ToString(Arguments[5]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<5x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<5x>") ? string.Format("0x{0:x2}", Arguments[5]) : "<5x>";
+                TheFormatString = TheFormatString.Replace("<5>", Convert.ToString(Arguments[5]));
+                TheFormatString = TheFormatString.Replace("<5x>", hex);
             }
             if (argc >= 7)
             {
-                string aa = TheFormatString.Contains("<6x>") ? string.Format("0x{0:x2}", Arguments[6]) : "<6x>";
-                string bb = TheFormatString.Replace("<6>", Convert.ToString(Arguments[6]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<6x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<6x>") ? string.Format("0x{0:x2}", Arguments[6]) : "<6x>";
+                TheFormatString = TheFormatString.Replace("<6>", Convert.ToString(Arguments[6]));
+                TheFormatString = TheFormatString.Replace("<6x>", hex);
             }
             if (argc >= 8)
             {
-                string aa = TheFormatString.Contains("<7x>") ? string.Format("0x{0:x2}", Arguments[7]) : "<7x>";
-                string bb = TheFormatString.Replace("<7>", Convert.ToString(Arguments[7]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<7x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<7x>") ? string.Format("0x{0:x2}", Arguments[7]) : "<7x>";
+                TheFormatString = TheFormatString.Replace("<7>", Convert.ToString(Arguments[7]));
+                TheFormatString = TheFormatString.Replace("<7x>", hex);
             }
             if (argc >= 9)
             {
-                string aa = TheFormatString.Contains("<8x>") ? string.Format("0x{0:x2}", Arguments[8]) : "<8x>";
-                string bb = TheFormatString.Replace("<8>", Convert.ToString(Arguments[8]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<8x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<8x>") ? string.Format("0x{0:x2}", Arguments[8]) : "<8x>";
+                TheFormatString = TheFormatString.Replace("<8>", Convert.ToString(Arguments[8]));
+                TheFormatString = TheFormatString.Replace("<8x>", hex);
             }
             if (argc >= 10)
             {
-                string aa = TheFormatString.Contains("<9x>") ? string.Format("0x{0:x2}", Arguments[9]) : "<9x>";
-                string bb = TheFormatString.Replace("<9>", Convert.ToString(Arguments[9]));
-                TheFormatString = bb;
-                bb = TheFormatString.Replace("<9x>", aa);
-                TheFormatString = bb;
+                string hex = TheFormatString.Contains("<9x>") ? string.Format("0x{0:x2}", Arguments[9]) : "<9x>";
+                TheFormatString = TheFormatString.Replace("<9>", Convert.ToString(Arguments[9]));
+                TheFormatString = TheFormatString.Replace("<9x>", hex);
             }
             simple(TheFormatString);
         }
@@ -133,8 +113,6 @@ namespace RenveLio
         /// </summary>
         public static void simple(String msg)
         {
-            Int32 temp;
-
             if (!WindowFound)
             {
                 WindowHandle = FindWindow(null, "CatchTrace");
@@ -146,9 +124,8 @@ namespace RenveLio
                 return;
             }
 
-            temp = SendMessage(WindowHandle, WM_COPYDATA, 0, new COPYDATASTRUCT(msg));
             /* A window that took nothing may have closed: look for it again next time */
-            WindowFound = (temp != 0);
+            WindowFound = (SendMessage(WindowHandle, WM_COPYDATA, 0, new COPYDATASTRUCT(msg)) != 0);
             return;
         }
 
