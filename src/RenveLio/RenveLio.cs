@@ -388,39 +388,39 @@ namespace RenveLio
             DirectIOData info;
 
             if (LEDCheck0.Checked == true)
-                leds |= (ushort)0x01;
+                leds |= 0x01;
             if (LEDCheck1.Checked == true)
-                leds |= (ushort)0x02;
+                leds |= 0x02;
             if (LEDCheck2.Checked == true)
-                leds |= (ushort)0x04;
+                leds |= 0x04;
             if (LEDCheck3.Checked == true)
-                leds |= (ushort)0x08;
+                leds |= 0x08;
             if (LEDCheck4.Checked == true)
-                leds |= (ushort)0x10;
+                leds |= 0x10;
             if (LEDCheck5.Checked == true)
-                leds |= (ushort)0x20;
+                leds |= 0x20;
             if (LEDCheck6.Checked == true)
-                leds |= (ushort)0x40;
+                leds |= 0x40;
             if (LEDCheck7.Checked == true)
-                leds |= (ushort)0x80;
+                leds |= 0x80;
             if (LEDCheck8.Checked == true)
-                leds |= (ushort)0x0100;
+                leds |= 0x0100;
             if (LEDCheck9.Checked == true)
-                leds |= (ushort)0x0200;
+                leds |= 0x0200;
             if (LEDCheck10.Checked == true)
-                leds |= (ushort)0x0400;
+                leds |= 0x0400;
             if (LEDCheck11.Checked == true)
-                leds |= (ushort)0x0800;
+                leds |= 0x0800;
             if (LEDCheck12.Checked == true)
-                leds |= (ushort)0x1000;
+                leds |= 0x1000;
             if (LEDCheck13.Checked == true)
-                leds |= (ushort)0x2000;
+                leds |= 0x2000;
             if (LEDCheck14.Checked == true)
-                leds |= (ushort)0x4000;
+                leds |= 0x4000;
             if (LEDCheck15.Checked == true)
-                leds |= (ushort)0x8000;
+                leds |= 0x8000;
 
-            info = myChanger.DirectIO(0, (int)leds, unusedObject);
+            info = myChanger.DirectIO(0, leds, unusedObject);
             if (info.Data == 0)				// Direct IO succeeded
             {
             }
