@@ -177,7 +177,7 @@ namespace RenveLio
         {
             Tracef.simple("App: Direct IO Event Fired\n");
 
-            if (e.EventNumber == 0)	// Switches Status
+            if (e.EventNumber == (int)PelletoIOEvents.PelletoSwitchChangeEvent)	// Switches Status
             {
                 ushort switches = (ushort)e.Data;
 
@@ -420,8 +420,8 @@ namespace RenveLio
             if (LEDCheck15.Checked == true)
                 leds |= 0x8000;
 
-            info = myChanger.DirectIO(0, leds, unusedObject);
-            if (info.Data == 0)				// Direct IO succeeded
+            info = myChanger.DirectIO((int)PelletoIOCommands.PelletoDriveLEDs, leds, unusedObject);
+            if (info.Data == (int)PelletoIOResponses.PelletoOK)				// Direct IO succeeded
             {
             }
             else
