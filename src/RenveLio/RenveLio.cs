@@ -1490,7 +1490,7 @@ namespace RenveLio
                 default:
                     CoinPayCount = 0;
                     break;
-            };
+            }
             return CoinPayCount;
         }
 
@@ -1553,7 +1553,6 @@ namespace RenveLio
                     NotePayCount = 0;
                     break;
             }
-            ;
             return NotePayCount;
         }
     }
