@@ -42,65 +42,12 @@ namespace RenveLio
         public static void format(String TheFormatString, params object[] Arguments)
         {
             int argc = Arguments.GetLength(0);
-            if (argc >= 1)
+            for (int i = 0; i < argc && i < 10; i++)
             {
-                string hex = TheFormatString.Contains("<0x>") ? string.Format("0x{0:x2}", Arguments[0]) : "<0x>";
-                TheFormatString = TheFormatString.Replace("<0>", Convert.ToString(Arguments[0]));
-                TheFormatString = TheFormatString.Replace("<0x>", hex);
-            }
-            if (argc >= 2)
-            {
-                string hex = TheFormatString.Contains("<1x>") ? string.Format("0x{0:x2}", Arguments[1]) : "<1x>";
-                TheFormatString = TheFormatString.Replace("<1>", Convert.ToString(Arguments[1]));
-                TheFormatString = TheFormatString.Replace("<1x>", hex);
-            }
-            if (argc >= 3)
-            {
-                string hex = TheFormatString.Contains("<2x>") ? string.Format("0x{0:x2}", Arguments[2]) : "<2x>";
-                TheFormatString = TheFormatString.Replace("<2>", Convert.ToString(Arguments[2]));
-                TheFormatString = TheFormatString.Replace("<2x>", hex);
-            }
-            if (argc >= 4)
-            {
-                string hex = TheFormatString.Contains("<3x>") ? string.Format("0x{0:x2}", Arguments[3]) : "<3x>";
-                TheFormatString = TheFormatString.Replace("<3>", Convert.ToString(Arguments[3]));
-                TheFormatString = TheFormatString.Replace("<3x>", hex);
-            }
-            if (argc >= 5)
-            {
-                string hex = TheFormatString.Contains("<4x>") ? string.Format("0x{0:x2}", Arguments[4]) : "<4x>";
-                TheFormatString = TheFormatString.Replace("<4>", Convert.ToString(Arguments[4]));
-                TheFormatString = TheFormatString.Replace("<4x>", hex);
-            }
-            if (argc >= 6)
-            {
-                string hex = TheFormatString.Contains("<5x>") ? string.Format("0x{0:x2}", Arguments[5]) : "<5x>";
-                TheFormatString = TheFormatString.Replace("<5>", Convert.ToString(Arguments[5]));
-                TheFormatString = TheFormatString.Replace("<5x>", hex);
-            }
-            if (argc >= 7)
-            {
-                string hex = TheFormatString.Contains("<6x>") ? string.Format("0x{0:x2}", Arguments[6]) : "<6x>";
-                TheFormatString = TheFormatString.Replace("<6>", Convert.ToString(Arguments[6]));
-                TheFormatString = TheFormatString.Replace("<6x>", hex);
-            }
-            if (argc >= 8)
-            {
-                string hex = TheFormatString.Contains("<7x>") ? string.Format("0x{0:x2}", Arguments[7]) : "<7x>";
-                TheFormatString = TheFormatString.Replace("<7>", Convert.ToString(Arguments[7]));
-                TheFormatString = TheFormatString.Replace("<7x>", hex);
-            }
-            if (argc >= 9)
-            {
-                string hex = TheFormatString.Contains("<8x>") ? string.Format("0x{0:x2}", Arguments[8]) : "<8x>";
-                TheFormatString = TheFormatString.Replace("<8>", Convert.ToString(Arguments[8]));
-                TheFormatString = TheFormatString.Replace("<8x>", hex);
-            }
-            if (argc >= 10)
-            {
-                string hex = TheFormatString.Contains("<9x>") ? string.Format("0x{0:x2}", Arguments[9]) : "<9x>";
-                TheFormatString = TheFormatString.Replace("<9>", Convert.ToString(Arguments[9]));
-                TheFormatString = TheFormatString.Replace("<9x>", hex);
+                string tag = "<" + i + ">", hexTag = "<" + i + "x>";
+                string hex = TheFormatString.Contains(hexTag) ? string.Format("0x{0:x2}", Arguments[i]) : hexTag;
+                TheFormatString = TheFormatString.Replace(tag, Convert.ToString(Arguments[i]));
+                TheFormatString = TheFormatString.Replace(hexTag, hex);
             }
             simple(TheFormatString);
         }
